@@ -83,9 +83,63 @@ namespace AxMICRODRAWOCXLib {
         }
     }
     
+    public class _DMicroDrawOcxEvents_MouseDownEvent {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DMicroDrawOcxEvents_MouseDownEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
     public delegate void _DMicroDrawOcxEvents_MouseDownEventHandler(object sender, _DMicroDrawOcxEvents_MouseDownEvent e);
     
+    public class _DMicroDrawOcxEvents_MouseMoveEvent {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DMicroDrawOcxEvents_MouseMoveEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+    
     public delegate void _DMicroDrawOcxEvents_MouseMoveEventHandler(object sender, _DMicroDrawOcxEvents_MouseMoveEvent e);
+    
+    public class _DMicroDrawOcxEvents_MouseUpEvent {
+        
+        public short button;
+        
+        public short shift;
+        
+        public int x;
+        
+        public int y;
+        
+        public _DMicroDrawOcxEvents_MouseUpEvent(short button, short shift, int x, int y) {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
     
     public delegate void _DMicroDrawOcxEvents_MouseUpEventHandler(object sender, _DMicroDrawOcxEvents_MouseUpEvent e);
 }
