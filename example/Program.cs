@@ -7,6 +7,7 @@ namespace Example {
     
     public static class Program {
         
+        [STAThread]
         public static void Main() {
             AxMicroDrawOcx control = new AxMicroDrawOcx();
             try {
