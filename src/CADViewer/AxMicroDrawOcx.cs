@@ -82,7 +82,7 @@ namespace AxMICRODRAWOCXLib {
 				if ((this.ocx == null)) {
 					throw new AxHost.InvalidActiveXStateException("CtlBackColor", AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				this.ocx.BackColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+				this.ocx.BackColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
